@@ -15,6 +15,13 @@ namespace VortexWorldInstaller.Tests
             return bmp;
         }
 
+        // Paints a bar at that Value and disposes it: the bitmap is all a test reads.
+        static Bitmap PaintBar(int value, string statusText)
+        {
+            using (VortexBatteryProgressBar bar = new VortexBatteryProgressBar { Value = value, StatusText = statusText })
+                return Paint(bar);
+        }
+
         static bool Near(Color p, Color want)
         {
             return p.A > 200 && Math.Abs(p.R - want.R) < 40 && Math.Abs(p.G - want.G) < 40 && Math.Abs(p.B - want.B) < 40;
@@ -49,12 +56,14 @@ namespace VortexWorldInstaller.Tests
         {
             int outline, face, left, top;
             using (BorderlandsLabel l = Caption("VORTEX", ContentAlignment.TopLeft))
-                Ink(Paint(l), out outline, out face, out left, out top);
+            using (Bitmap bmp = Paint(l))
+                Ink(bmp, out outline, out face, out left, out top);
             Assert.True(outline > 50, "outline pixels: " + outline);
             Assert.True(face > 50, "face pixels: " + face);
 
             using (BorderlandsLabel l = Caption("", ContentAlignment.TopLeft))
-                Ink(Paint(l), out outline, out face, out left, out top);
+            using (Bitmap bmp = Paint(l))
+                Ink(bmp, out outline, out face, out left, out top);
             Assert.Equal(0, outline);
             Assert.Equal(0, face);
         }
@@ -68,7 +77,8 @@ namespace VortexWorldInstaller.Tests
         {
             int outline, face, left, top;
             using (BorderlandsLabel l = Caption("Hi", align))
-                Ink(Paint(l), out outline, out face, out left, out top);
+            using (Bitmap bmp = Paint(l))
+                Ink(bmp, out outline, out face, out left, out top);
             Assert.Equal(centredX, left > 120);
             Assert.Equal(centredY, top > 25);
         }
@@ -76,13 +86,15 @@ namespace VortexWorldInstaller.Tests
         [Fact]
         public void Battery_KeepsValueAndMaximumInRange()
         {
-            VortexBatteryProgressBar bar = new VortexBatteryProgressBar();
-            bar.Value = 150;
-            Assert.Equal(100, bar.Value);
-            bar.Value = -5;
-            Assert.Equal(0, bar.Value);
-            bar.Maximum = 0;
-            Assert.Equal(1, bar.Maximum);
+            using (VortexBatteryProgressBar bar = new VortexBatteryProgressBar())
+            {
+                bar.Value = 150;
+                Assert.Equal(100, bar.Value);
+                bar.Value = -5;
+                Assert.Equal(0, bar.Value);
+                bar.Maximum = 0;
+                Assert.Equal(1, bar.Maximum);
+            }
         }
 
         // Below the caption, in the middle of segment i (default size: 4 px pad, 30.5 px segments, 2.5 px gaps).
@@ -96,32 +108,42 @@ namespace VortexWorldInstaller.Tests
         [InlineData(3, 1)]
         public void Battery_FillsSegmentsInProportion(int value, int filled)
         {
-            Bitmap bmp = Paint(new VortexBatteryProgressBar { Value = value, StatusText = "x" });
-            for (int i = 0; i < 20; i++)
-                Assert.True((Segment(bmp, i).B > 150) == (i < filled), "segment " + i + ": " + Segment(bmp, i));
+            using (Bitmap bmp = PaintBar(value, "x"))
+                for (int i = 0; i < 20; i++)
+                    Assert.True((Segment(bmp, i).B > 150) == (i < filled), "segment " + i + ": " + Segment(bmp, i));
         }
 
         [Fact]
         public void Battery_ColoursSegmentsByIndex_AndTheBorderGreenFrom98()
         {
-            Bitmap bmp = Paint(new VortexBatteryProgressBar { Value = 100 });
-            Assert.True(Near(Segment(bmp, 11), Color.FromArgb(0, 200, 255)), "cyan: " + Segment(bmp, 11));
-            Assert.True(Near(Segment(bmp, 12), Color.FromArgb(245, 158, 11)), "amber: " + Segment(bmp, 12));
-            Assert.True(Near(Segment(bmp, 18), Color.FromArgb(16, 185, 129)), "green: " + Segment(bmp, 18));
-
-            Assert.True(Near(Paint(new VortexBatteryProgressBar { Value = 97 }).GetPixel(0, 30), Color.FromArgb(0, 240, 255)));
-            Assert.True(Near(Paint(new VortexBatteryProgressBar { Value = 98 }).GetPixel(0, 30), Color.FromArgb(52, 211, 153)));
+            using (Bitmap bmp = PaintBar(100, null))
+            {
+                Assert.True(Near(Segment(bmp, 11), Color.FromArgb(0, 200, 255)), "cyan: " + Segment(bmp, 11));
+                Assert.True(Near(Segment(bmp, 12), Color.FromArgb(245, 158, 11)), "amber: " + Segment(bmp, 12));
+                Assert.True(Near(Segment(bmp, 18), Color.FromArgb(16, 185, 129)), "green: " + Segment(bmp, 18));
+            }
+            using (Bitmap below = PaintBar(97, null))
+            using (Bitmap at = PaintBar(98, null))
+            {
+                Assert.True(Near(below.GetPixel(0, 30), Color.FromArgb(0, 240, 255)));
+                Assert.True(Near(at.GetPixel(0, 30), Color.FromArgb(52, 211, 153)));
+            }
         }
 
         [Fact]
         public void Battery_AdvancePulseSweepsTheHighlight()
         {
-            VortexBatteryProgressBar bar = new VortexBatteryProgressBar { Value = 100 };
-            Assert.True(Segment(Paint(bar), 5).R < 60);
-            for (int n = 0; n < 6; n++) bar.AdvancePulse();
-            Bitmap bmp = Paint(bar);
-            Assert.True(Segment(bmp, 5).R > 150, "pulse at segment 5: " + Segment(bmp, 5));
-            Assert.True(Segment(bmp, 0).R < 60, "segment 0 after the pulse: " + Segment(bmp, 0));
+            using (VortexBatteryProgressBar bar = new VortexBatteryProgressBar { Value = 100 })
+            {
+                using (Bitmap before = Paint(bar))
+                    Assert.True(Segment(before, 5).R < 60);
+                for (int n = 0; n < 6; n++) bar.AdvancePulse();
+                using (Bitmap bmp = Paint(bar))
+                {
+                    Assert.True(Segment(bmp, 5).R > 150, "pulse at segment 5: " + Segment(bmp, 5));
+                    Assert.True(Segment(bmp, 0).R < 60, "segment 0 after the pulse: " + Segment(bmp, 0));
+                }
+            }
         }
     }
 }
