@@ -62,6 +62,8 @@ namespace VortexWorldInstaller
                 // 96 DPI a 12 pt font gives 16.
                 frente.AddString(Text, Font.FontFamily, (int)Font.Style, sucio,
                                  ClientRectangle, sf);
+                // The path holds the laid-out glyphs, so the StringFormat is released here.
+                sf.Dispose();
 
                 // Contorno / stroke
                 using (Pen p = new Pen(OutlineColor, OutlineWidth))

@@ -33,6 +33,9 @@ namespace VortexWorldInstaller
                 // The name is lower-cased so that a casing difference in the culture name cannot
                 // stop a prefix from matching.
                 var l = c.ToLowerInvariant();
+                // A three-letter language code such as "kok" (Konkani) is no two-letter code, so
+                // it matches no prefix below and the next candidate is checked.
+                if (l.Length > 2 && l[2] != '-') continue;
                 // Every Portuguese culture maps to "pt-BR", including "pt-PT", because that is the
                 // only Portuguese table. The prefixes are distinct two-letter codes, so the order
                 // of these checks does not change the result.
@@ -53,7 +56,7 @@ namespace VortexWorldInstaller
                 if (l.StartsWith("en")) return "en";
             }
             // This is reached when neither culture name starts with a supported prefix (for
-            // example "nl-NL"), or when both names are empty.
+            // example "nl-NL" or "kok-IN"), or when both names are empty.
             return "en";
         }
 
