@@ -57,10 +57,10 @@ namespace VortexWorldInstaller
                 }
 
                 // Tamaño del trazado proporcional al Font actual
-                float sucio = e.Graphics.DpiY * Font.SizeInPoints / 72.0f;
+                float emSize = e.Graphics.DpiY * Font.SizeInPoints / 72.0f;
                 // AddString takes the em size in device units, so points are scaled by DpiY/72; at
                 // 96 DPI a 12 pt font gives 16.
-                frente.AddString(Text, Font.FontFamily, (int)Font.Style, sucio,
+                frente.AddString(Text, Font.FontFamily, (int)Font.Style, emSize,
                                  ClientRectangle, sf);
                 // The path holds the laid-out glyphs, so the StringFormat is released here.
                 sf.Dispose();
