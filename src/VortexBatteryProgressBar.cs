@@ -78,13 +78,13 @@ namespace VortexWorldInstaller
             float segGap = 2.5f;
             // With the default size: usableW 658, gaps 19 × 2.5 = 47.5, so each segment is 610.5 /
             // 20 ≈ 30.5 px.
-            float segW   = ((float)usableW - segGap * (numSegs - 1)) / numSegs;
+            float segW   = (usableW - segGap * (numSegs - 1)) / numSegs;
 
             // Rounded, so 50 of 100 fills 10 segments and 3 of 100 fills 1 (0.6 rounds up).
-            int filledSegs = (int)Math.Round((double)((float)_value / (float)_maximum * numSegs));
+            int filledSegs = (int)Math.Round((float)_value / _maximum * numSegs);
             for (int i = 0; i < numSegs; i++)
             {
-                float segX = (float)pad + ((float)i * (segW + segGap));
+                float segX = pad + i * (segW + segGap);
                 RectangleF segR = new RectangleF(segX, pad, segW, usableH);
 
                 if (i < filledSegs)
