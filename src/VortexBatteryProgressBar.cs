@@ -125,13 +125,13 @@ namespace VortexWorldInstaller
                            ? string.Format("CHARGING VORTEX CELLS: [ {0} ]", pct)
                            : string.Format("[ {0} ] - {1}", pct, _statusText);
             using (Font f = new Font("Consolas", 10.0f, FontStyle.Bold))
-            using (StringFormat sf2 = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            using (StringFormat sf = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
             {
                 // A black copy offset by 1 px acts as a drop shadow under the white text.
-                using (SolidBrush shHead = new SolidBrush(Color.FromArgb(230, 0, 0, 0)))
-                    e.Graphics.DrawString(label, f, shHead, new Rectangle(1, 1, mainW, h - 1), sf2);
-                using (SolidBrush contrastHead = new SolidBrush(Color.White))
-                    e.Graphics.DrawString(label, f, contrastHead, new Rectangle(0, 0, mainW, h - 1), sf2);
+                using (SolidBrush shadowBrush = new SolidBrush(Color.FromArgb(230, 0, 0, 0)))
+                    e.Graphics.DrawString(label, f, shadowBrush, new Rectangle(1, 1, mainW, h - 1), sf);
+                using (SolidBrush textBrush = new SolidBrush(Color.White))
+                    e.Graphics.DrawString(label, f, textBrush, new Rectangle(0, 0, mainW, h - 1), sf);
             }
         }
     }
