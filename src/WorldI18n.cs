@@ -22,8 +22,8 @@ namespace VortexWorldInstaller
             // than matched.
             string[] candidates = new string[]
             {
-                System.Globalization.CultureInfo.CurrentUICulture != null ? System.Globalization.CultureInfo.CurrentUICulture.Name : "",
-                System.Globalization.CultureInfo.InstalledUICulture != null ? System.Globalization.CultureInfo.InstalledUICulture.Name : ""
+                CultureInfo.CurrentUICulture != null ? CultureInfo.CurrentUICulture.Name : "",
+                CultureInfo.InstalledUICulture != null ? CultureInfo.InstalledUICulture.Name : ""
             };
             foreach (var c in candidates)
             {
